@@ -1,0 +1,47 @@
+using Newtonsoft.Json;
+
+namespace Galvito.Server.Response
+{
+    /// <summary>
+    /// Common envelope: every reply carries a code and a message besides its data.
+    /// </summary>
+    public class RspBase
+    {
+        private string bp;
+        private string bq;
+        /// <summary>
+        /// Kept as a string, so compare codes as text, not numbers.
+        /// </summary>
+        [JsonProperty("code")]
+
+        public string Code
+        {
+            get
+            {
+                return this.bp;
+            }
+            set
+            {
+                this.bp = value;
+            }
+        }
+        [JsonProperty("msg")]
+
+        public string Msg
+        {
+            get
+            {
+                return this.bq;
+            }
+            set
+            {
+                this.bq = value;
+            }
+        }
+
+        public override string ToString()
+        {
+            return JsonHelper.SerializeObject(this);
+        }
+    }
+}
