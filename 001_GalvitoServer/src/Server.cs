@@ -5,7 +5,7 @@ using System.Net;
 using System.IO;
 using log4net;
 
-namespace Galvito.Server
+namespace Galvito.Server.Client
 {
     /// <summary>
     /// Thin HTTP helper. Cookies and the bearer token are static, so all Server instances share one

@@ -1,5 +1,4 @@
 using System;
-using Galvito.Server.Entity;
 using Galvito.Server.Client;
 using log4net;
 

@@ -78,7 +78,7 @@ namespace Galvito.Server.Modules.User
                 user.Username = jToken;
                 log.Debug(string.Format(DefaultValues.HL, user));
                 // Set last, so a failed parse never replaces the previously stored token.
-                Server.AccessToken = jToken;
+                Client.Server.AccessToken = jToken;
             }
             catch (Exception e)
             {
