@@ -101,6 +101,8 @@ namespace Galvito.Server.Client
             req.KeepAlive = false; //不要使用持久连接
             req.Method = "POST";
             req.CookieContainer = cookieJar;
+            // The POST has no body; without this Mono sends no Content-Length and servers answer 411.
+            req.ContentLength = 0;
             
             WebResponse wResp = req.GetResponse();
             return readResponse(req.Method, wResp);
