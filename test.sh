@@ -8,4 +8,6 @@ dotnet build Galvito.sln -nologo -clp:ErrorsOnly
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 home=$(mktemp -d)
 trap 'rm -rf "$home"' EXIT
-HOME="$home" mono "$runner" tests/Galvito.Tests/bin/Debug/net48/Galvito.Tests.dll -noshadow -xml "${TEST_RESULTS:-$home/results.xml}" "$@"
+# The window tests need a display: without one they run under Xvfb.
+xvfb=""; [ -n "${DISPLAY:-}" ] || xvfb="xvfb-run -a"
+HOME="$home" $xvfb mono "$runner" tests/Galvito.Tests/bin/Debug/net48/Galvito.Tests.dll -noshadow -xml "${TEST_RESULTS:-$home/results.xml}" "$@"

@@ -22,6 +22,22 @@ namespace Galvito.Server
 
         private static ILog log = log4net.LogManager.GetLogger(typeof(Galvito.Server.Regedit));
 
+        /// <summary>
+        /// The backend's address, as stored under KeyHost.
+        /// </summary>
+        public string Host
+        {
+            get { return getMessage(KeyHost); }
+        }
+
+        /// <summary>
+        /// Whether the client starts at login: KeyAutoRun holds "1".
+        /// </summary>
+        public bool IsAutoRun
+        {
+            get { return getMessage(KeyAutoRun) == "1"; }
+        }
+
         private static readonly string KeyAppName = "WorkingHoursClient";
         public static readonly string KeyHost = "Host";
         public static readonly string KeyRemindTime = "RemindTime";

@@ -1,5 +1,6 @@
 using System.Net;
 using System.Net.Sockets;
+using Galvito.Server;
 using Galvito.Server.Modules.User;
 using Galvito.Stubs.Api;
 
@@ -29,6 +30,15 @@ namespace Galvito.Tests
         public static User SignIn()
         {
             return UserBiz.getInstance(Host).Login(Login, Password);
+        }
+
+        /// <summary>
+        /// Points the client's Host setting in the registry at the stand-in, as the start command does.
+        /// </summary>
+        public static void UseAsClientHost()
+        {
+            Regedit.Instance();
+            Regedit.setMessage(Regedit.KeyHost, Host);
         }
 
         public static int FreePort()
