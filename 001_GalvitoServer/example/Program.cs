@@ -40,19 +40,11 @@ namespace Galvito.Server.Example
 
             LaborLogBiz laborLogs = LaborLogBiz.getInstance(host);
             DateTime begin = DateTime.Today.AddSeconds(employee.Shift == null ? 8 * 3600 : employee.Shift.ShiftBegin).ToUniversalTime();
-            LaborLog log = NewLaborLog(employee, begin, 2, "example: work order");
+            LaborLog log = NewLaborLog<LaborLog>(employee, begin, 2, "example: work order");
             log.OrderNumber = "WO-1001";
             Console.WriteLine("create: " + laborLogs.create(log));
 
-            LaborLogEx logEx = new LaborLogEx();
-            logEx.EmployeeId = employee.Id;
-            logEx.BadgeNumber = employee.BadgeNumber;
-            logEx.ShiftId = employee.ShiftId;
-            logEx.DepartmentId = employee.DepartmentId;
-            logEx.StartTime = begin.AddHours(2);
-            logEx.EndTime = begin.AddHours(3);
-            logEx.ElapsedTime = 3600 * 1000;
-            logEx.Memo = "example: with members";
+            LaborLogEx logEx = NewLaborLog<LaborLogEx>(employee, begin.AddHours(2), 1, "example: with members");
             LaborLogMember member = new LaborLogMember();
             member.OrderNumber = "WO-1002";
             member.Activity = "Setup";
@@ -63,7 +55,7 @@ namespace Galvito.Server.Example
             logEx.Members = new List<LaborLogMember> { member };
             Console.WriteLine("createByEx: " + laborLogs.createByEx(logEx));
 
-            Console.WriteLine("createLeave: " + laborLogs.createLeave(NewLaborLog(employee, begin.AddDays(1), 8, "example: leave")));
+            Console.WriteLine("createLeave: " + laborLogs.createLeave(NewLaborLog<LaborLog>(employee, begin.AddDays(1), 8, "example: leave")));
 
             List<LaborLog> page = laborLogs.Page(employee.Name);
             Console.WriteLine("page: " + (page == null ? "failed" : page.Count + " labor logs"));
@@ -74,9 +66,9 @@ namespace Galvito.Server.Example
             return 0;
         }
 
-        private static LaborLog NewLaborLog(EmployeeEx employee, DateTime start, int hours, string memo)
+        private static T NewLaborLog<T>(EmployeeEx employee, DateTime start, int hours, string memo) where T : LaborLog, new()
         {
-            LaborLog log = new LaborLog();
+            T log = new T();
             log.EmployeeId = employee.Id;
             log.BadgeNumber = employee.BadgeNumber;
             log.ShiftId = employee.ShiftId;
