@@ -71,7 +71,7 @@ namespace Galvito.Server
                 {
                     // CreateSubKey also returns an existing key, so calling it again on later
                     // starts leaves stored values untouched.
-                    hkml.CreateSubKey(companyName);
+                    hkml.CreateSubKey(companyName).Close();
                 }
                 RegistryKey team = hkml.OpenSubKey(companyName, true);
                 log.Info("[Config] Key . . . " + companyName + " [OK]");
@@ -79,7 +79,7 @@ namespace Galvito.Server
                 // WorkingHoursClient
                 if (!IsRegeditItemExist(team, Regedit.KeyAppName))
                 {
-                    team.CreateSubKey(Regedit.KeyAppName);
+                    team.CreateSubKey(Regedit.KeyAppName).Close();
                 }
                 RegistryKey app = team.OpenSubKey(Regedit.KeyAppName, true);
                 log.Info("[Config] Key . . . " + Regedit.KeyAppName + " [OK]");
@@ -251,6 +251,7 @@ namespace Galvito.Server
                 // The path is quoted so that a path with spaces is read as one command when
                 // Windows starts.
                 TopKey.SetValue(applicationName, "\"" + applicationPath + "\"");
+                TopKey.Close();
             }
             catch (Exception ex)
             {
@@ -266,6 +267,7 @@ namespace Galvito.Server
                 // Passing false means a value that is already absent raises no exception, so
                 // disabling twice is harmless.
                 TopKey.DeleteValue(applicationName, false);
+                TopKey.Close();
             }
             catch (Exception ex)
             {

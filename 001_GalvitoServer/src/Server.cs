@@ -58,7 +58,7 @@ namespace Galvito.Server.Client
         private HttpWebRequest createWebRequest(string uriStr)
         {
             var rnd = new Random();
-            string urlStr1 = (uriStr.Contains("http://") ? "" : HostPrefix) + uriStr + (uriStr.Contains("?")? "&" : "?") + "timestamp=" + rnd.NextDouble().ToString();
+            string urlStr1 = (uriStr.Contains("http://") || uriStr.Contains("https://") ? "" : HostPrefix) + uriStr + (uriStr.Contains("?")? "&" : "?") + "timestamp=" + rnd.NextDouble().ToString();
             log.Info("urlStr1=" + urlStr1);
             HttpWebRequest wr = WebRequest.Create(new Uri(urlStr1)) as HttpWebRequest;
             if (wr == null)
@@ -119,8 +119,6 @@ namespace Galvito.Server.Client
         {
             log.Info(String.Format("post url:{0}", url));
             log.Info(String.Format("post body:{0}", data));
-            // The POST body is UTF-8, while PATCH and PUT below use Encoding.Default, the system
-            // ANSI code page. Non-ASCII text is therefore encoded differently per verb.
             byte[] byteData = UTF8Encoding.UTF8.GetBytes(data);
             return readResponse(url, "POST", byteData);
         }
@@ -134,7 +132,7 @@ namespace Galvito.Server.Client
         {
             log.Debug(String.Format("patch url:{0}", url));
             log.Debug(String.Format("patch body:{0}", data));
-            byte[] byteData = Encoding.Default.GetBytes(data);
+            byte[] byteData = UTF8Encoding.UTF8.GetBytes(data);
             return readResponse(url, "PATCH", byteData);
         }
 
@@ -148,7 +146,7 @@ namespace Galvito.Server.Client
         {
             log.Debug(String.Format("put url:{0}", url));
             log.Debug(String.Format("put body:{0}", data));
-            byte[] byteData = Encoding.Default.GetBytes(data);
+            byte[] byteData = UTF8Encoding.UTF8.GetBytes(data);
             return readResponse(url, "PUT", byteData);
         }
 
@@ -308,6 +306,16 @@ namespace Galvito.Server.Client
             string filePostParameter = String.Format(dataFormat, fileKeyName, filePath);
             byte[] filePostParameterBytes = System.Text.Encoding.UTF8.GetBytes(filePostParameter);
 
+            // Each value of the parameters goes before the file as a part of its own.
+            string paramFormat = "--" + boundary + "\r\nContent-Disposition: form-data; name=\"{0}\"\r\n\r\n{1}\r\n";
+            foreach (string key in parameters.Keys)
+            {
+                foreach (string value in parameters.GetValues(key))
+                {
+                    byte[] paramBytes = System.Text.Encoding.UTF8.GetBytes(String.Format(paramFormat, key, value));
+                    memStream.Write(paramBytes, 0, paramBytes.Length);
+                }
+            }
             memStream.Write(beginBoundary, 0, beginBoundary.Length);
             memStream.Write(filePostParameterBytes, 0, filePostParameterBytes.Length);
 
@@ -325,8 +333,8 @@ namespace Galvito.Server.Client
             memStream.Write(temp, 0, temp.Length);
 
             memStream.Write(endBoundary, 0, endBoundary.Length);
-            // Must equal the total of the boundaries, headers, file bytes and trailing CRLF
-            // written above.
+            // Must equal the total of the parameter parts, boundaries, headers, file bytes and
+            // trailing CRLF written above.
             req.ContentLength = memStream.Length;
 
             Stream stream = req.GetRequestStream();
@@ -412,7 +420,8 @@ namespace Galvito.Server.Client
                         }
                     }
                 }
-                log.Info("html=" + html);
+                // The reply holds the access token, so only whether there is one is logged.
+                log.Info("html=" + (string.IsNullOrEmpty(html) ? "" : "(set)"));
                 // Logs cookie names only, so that session values stay out of the log.
                 foreach (Cookie c in cookieJar.GetCookies(new Uri(url)))
                 {

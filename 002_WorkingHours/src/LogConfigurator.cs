@@ -26,8 +26,9 @@ internal class LogConfigurator
 		{
 			logDirectory = null;
 		}
-		// Each fallback runs only when the previous location threw; an unchanged expansion means
-		// the variable was not defined, so that path is left as it was.
+		// Each fallback runs only when the previous location failed; an unchanged expansion means
+		// the variable was not defined, so the first fallback then gives way to the second, and
+		// the second leaves the path as it was.
 		if (logDirectory == null)
 		{
 			try
@@ -40,6 +41,10 @@ internal class LogConfigurator
 					{
 						Directory.CreateDirectory(logDirectory);
 					}
+				}
+				else
+				{
+					logDirectory = null;
 				}
 			}
 			catch

@@ -199,20 +199,22 @@ namespace Galvito.Stubs.Api
         }
 
         /// <summary>
-        /// Answers a login whose form body is the one UserBiz.Login builds for a seeded user, with
-        /// the key and secret UserBiz sends; anything else is refused with 401.
+        /// Answers a login whose form fields, decoded, are the ones UserBiz.Login sends for a seeded
+        /// user, with the key and secret UserBiz sends; anything else is refused with 401.
         /// </summary>
         private (int, string) Login(string body)
         {
+            Dictionary<string, string> fields = Form(body);
             foreach (SeedUser user in data.Users)
             {
                 StringBuilder expected = new StringBuilder(DefaultValues.EQ);
                 expected.AppendFormat(DefaultValues.GS, DefaultValues.GT);
-                expected.AppendFormat(DefaultValues.GU, user.Login);
-                expected.AppendFormat(DefaultValues.GV, user.Password);
+                expected.AppendFormat(DefaultValues.GU, WebUtility.UrlEncode(user.Login));
+                expected.AppendFormat(DefaultValues.GV, WebUtility.UrlEncode(user.Password));
                 expected.AppendFormat(DefaultValues.GW, DefaultValues.GQ);
                 expected.AppendFormat(DefaultValues.GX, DefaultValues.GR);
-                if (body != expected.ToString().TrimEnd('&'))
+                Dictionary<string, string> wanted = Form(expected.ToString().TrimEnd('&'));
+                if (fields.Count != wanted.Count || wanted.Except(fields).Any())
                 {
                     continue;
                 }
@@ -253,6 +255,15 @@ namespace Galvito.Stubs.Api
                 LeaveIds.Add(log.Id);
             }
             return (200, Rsp(Ok, "ok", log));
+        }
+
+        /// <summary>
+        /// The fields of a form body (application/x-www-form-urlencoded), decoded.
+        /// </summary>
+        private static Dictionary<string, string> Form(string body)
+        {
+            return body.Split('&').Select(p => p.Split(new[] { '=' }, 2))
+                .ToDictionary(p => WebUtility.UrlDecode(p[0]), p => p.Length > 1 ? WebUtility.UrlDecode(p[1]) : "");
         }
 
         private EmployeeEx Employee(int employeeId)

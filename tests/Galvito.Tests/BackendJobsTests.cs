@@ -3,6 +3,9 @@ using System.Linq;
 using Galvito.Server;
 using Galvito.Server.Modules.Employee;
 using Galvito.Server.Modules.User;
+using log4net;
+using log4net.Appender;
+using log4net.Config;
 using Xunit;
 
 namespace Galvito.Tests
@@ -13,9 +16,23 @@ namespace Galvito.Tests
     public class BackendJobsTests
     {
         [Fact]
-        public void LoginReturnsTheUserAndKeepsTheTokenAndAWrongPasswordGivesNull()
+        public void LoginReturnsTheUserAndKeepsTheTokenOutOfTheLogAndAWrongPasswordGivesNull()
         {
-            User user = Backend.SignIn();
+            // The form body must carry a password with form characters unchanged.
+            Assert.Equal(102, UserBiz.getInstance(Backend.Host).Login("ben", "ben+pass&2").Id);
+
+            MemoryAppender logged = new MemoryAppender();
+            BasicConfigurator.Configure(logged);
+            User user;
+            try
+            {
+                user = Backend.SignIn();
+            }
+            finally
+            {
+                LogManager.GetRepository().ResetConfiguration();
+            }
+            Assert.DoesNotContain(logged.GetEvents(), e => e.RenderedMessage.Contains(user.Username));
             Assert.Equal(101, user.Id);
             Assert.Equal("Ada", user.NickName);
             Assert.Equal("Galvetra Works", user.enterpriseName);

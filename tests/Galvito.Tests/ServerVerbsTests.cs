@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Net;
+using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Galvito.Server;
@@ -69,7 +70,7 @@ namespace Galvito.Tests
                 form.Add("a", "2");
                 form.Add("b", "x");
                 Assert.Equal("reply 3", server.PostMultipartForm("/verbs/form", form));
-                Assert.Equal("reply 4", server.PostMultipartFormWithFile(host + "/verbs/file", 5000, new NameValueCollection(), "upload", file));
+                Assert.Equal("reply 4", server.PostMultipartFormWithFile(host + "/verbs/file", 5000, new NameValueCollection { { "note", "with file" } }, "upload", file));
                 Assert.True(thread.Join(5000));
             }
             finally
@@ -102,7 +103,28 @@ namespace Galvito.Tests
             Assert.StartsWith("multipart/form-data; boundary=", arrived[4].ContentType);
             Assert.Contains("name=\"upload\";filename=\"" + file + "\"", arrived[4].Body);
             Assert.Contains("\r\n\r\nfile body\r\n", arrived[4].Body);
+            boundary = arrived[4].ContentType.Substring("multipart/form-data; boundary=".Length);
+            Assert.StartsWith("--" + boundary + "\r\nContent-Disposition: form-data; name=\"note\"\r\n\r\nwith file\r\n--" + boundary + "\r\n", arrived[4].Body);
             Assert.Null(arrived[4].Authorization);
+        }
+
+        [Fact]
+        public void AnAbsoluteHttpsUrlIsRequestedFromItsOwnHost()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                // The connection is closed at once, so the TLS handshake fails.
+                var accepted = listener.AcceptTcpClientAsync().ContinueWith(t => t.Result.Close());
+                HttpServer server = new HttpServer("http://127.0.0.1:" + Backend.FreePort());
+                Assert.Throws<WebException>(() => server.Get("https://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/config"));
+                Assert.True(accepted.Wait(5000));
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         [Fact]

@@ -75,6 +75,29 @@ namespace Galvito.Tests
         }
 
         [Fact]
+        public void LeaveFormOfAnEmployeeWithoutAShiftPostsTheChosenDatesAtMidnight()
+        {
+            Backend.UseAsClientHost();
+            Global.employeeEx = EmployeeBiz.getInstance(Backend.Host).GetExByUserId(Backend.SignIn().Id);
+            Global.employeeEx.Shift = null;
+            var captions = Ui.Run(() =>
+            {
+                using (FrmLeave form = new FrmLeave())
+                {
+                    form.Show();
+                    Ui.Find<NumericUpDown>(form, "numUpWorkHours").Value = 8;
+                    Ui.Find<DateTimePicker>(form, "cmbBeginDate").Value = new DateTime(2027, 4, 5);
+                    Ui.Find<DateTimePicker>(form, "cmbEndDate").Value = new DateTime(2027, 4, 6);
+                    Ui.Find<Button>(form, "btnOk").PerformClick();
+                }
+            });
+            Assert.Equal(new[] { "Success" }, captions);
+            LaborLogEx leave = Backend.Api.LaborLogs.Last();
+            Assert.Equal(new DateTime(2027, 4, 5).ToUniversalTime(), leave.StartTime.ToUniversalTime());
+            Assert.Equal(new DateTime(2027, 4, 6).ToUniversalTime(), leave.EndTime.ToUniversalTime());
+        }
+
+        [Fact]
         public void LeaveFormPostsNothingWithZeroHoursOrWithoutAnEmployee()
         {
             Backend.UseAsClientHost();

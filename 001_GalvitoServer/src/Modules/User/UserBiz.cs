@@ -5,6 +5,7 @@ using log4net;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
+using System.Net;
 using System.Text;
 
 namespace Galvito.Server.Modules.User
@@ -39,8 +40,8 @@ namespace Galvito.Server.Modules.User
             StringBuilder stringBuilder = new StringBuilder(DefaultValues.EQ);
 
             stringBuilder.AppendFormat(DefaultValues.GS, DefaultValues.GT);
-            stringBuilder.AppendFormat(DefaultValues.GU, username);
-            stringBuilder.AppendFormat(DefaultValues.GV, password);
+            stringBuilder.AppendFormat(DefaultValues.GU, WebUtility.UrlEncode(username));
+            stringBuilder.AppendFormat(DefaultValues.GV, WebUtility.UrlEncode(password));
             stringBuilder.AppendFormat(DefaultValues.GW, apiKey);
             stringBuilder.AppendFormat(DefaultValues.GX, apiKeySecret);
             string url = DefaultValues.GF;
@@ -51,7 +52,8 @@ namespace Galvito.Server.Modules.User
             User user = null;
             try
             {
-                log.Info(DefaultValues.GY + text);
+                // The reply holds the access token, so only whether there is one is logged.
+                log.Info(DefaultValues.GY + (string.IsNullOrEmpty(text) ? string.Empty : "***"));
                 JObject jObject = JObject.Parse(text);
                 string jToken = (string)jObject[DefaultValues.GZ];
 
@@ -74,9 +76,10 @@ namespace Galvito.Server.Modules.User
                 user.Id = jToken_id;
                 user.NickName = jToken_nickname;
                 user.enterpriseName = jToken_enterpriseName;
+                // Logged before the token is stored in it, so that the token stays out of the log.
+                log.Debug(string.Format(DefaultValues.HL, user));
                 // Token is stored as the username, so callers read the token from there.
                 user.Username = jToken;
-                log.Debug(string.Format(DefaultValues.HL, user));
                 // Set last, so a failed parse never replaces the previously stored token.
                 Client.Server.AccessToken = jToken;
             }

@@ -150,12 +150,13 @@ namespace Galvito.Client.WorkingHours
 			int end_year=cmbEndDate.Value.Year;
 			int end_month=cmbEndDate.Value.Month;
 			int end_day=cmbEndDate.Value.Day;
-			// The stored times come from the shift's begin and end applied to the chosen dates.
-			// The time pickers are not used here.
-			int begin_hour=Global.employeeEx.Shift.ShiftBegin/3600;
-			int begin_min=(Global.employeeEx.Shift.ShiftBegin%3600)/60;
-			int end_hour=Global.employeeEx.Shift.ShiftEnd/3600;
-			int end_min=(Global.employeeEx.Shift.ShiftEnd%3600)/60;
+			// The stored times come from the shift's begin and end applied to the chosen dates; an
+			// employee without a shift gets the time pickers' times, which the load set.
+			Shift shift=Global.employeeEx.Shift;
+			int begin_hour=shift==null ? dtpBeginTime.Value.Hour : shift.ShiftBegin/3600;
+			int begin_min=shift==null ? dtpBeginTime.Value.Minute : (shift.ShiftBegin%3600)/60;
+			int end_hour=shift==null ? dtpEndTime.Value.Hour : shift.ShiftEnd/3600;
+			int end_min=shift==null ? dtpEndTime.Value.Minute : (shift.ShiftEnd%3600)/60;
 			// A DateTime built this way has Unspecified kind, and ToUniversalTime treats it as
 			// local time before converting.
 			laborLog.StartTime=new DateTime(begin_year,begin_month,begin_day,begin_hour, begin_min,0).ToUniversalTime();
