@@ -10,22 +10,22 @@ namespace Galvito.Server.Response
     /// </summary>
     public class Data
     {
-        private static ILog bi = LogManager.GetLogger(typeof(Data));
-        private int bj;
-        private int bk;
-        private int bl;
-        private int bm;
-        private List<JObject> bn;
+        private static ILog log = LogManager.GetLogger(typeof(Data));
+        private int total;
+        private int pageCount;
+        private int itemsPerPage;
+        private int currentPage;
+        private List<JObject> lists;
         [JsonProperty("total")]
         public int Total
         {
             get
             {
-                return this.bj;
+                return this.total;
             }
             set
             {
-                this.bj = value;
+                this.total = value;
             }
         }
         [JsonProperty("pages")]
@@ -33,11 +33,11 @@ namespace Galvito.Server.Response
         {
             get
             {
-                return this.bk;
+                return this.pageCount;
             }
             set
             {
-                this.bk = value;
+                this.pageCount = value;
             }
         }
         [JsonProperty("pageSize")]
@@ -46,11 +46,11 @@ namespace Galvito.Server.Response
         {
             get
             {
-                return this.bl;
+                return this.itemsPerPage;
             }
             set
             {
-                this.bl = value;
+                this.itemsPerPage = value;
             }
         }
         [JsonProperty("pageNum")]
@@ -59,11 +59,11 @@ namespace Galvito.Server.Response
         {
             get
             {
-                return this.bm;
+                return this.currentPage;
             }
             set
             {
-                this.bm = value;
+                this.currentPage = value;
             }
         }
         [JsonProperty("list")]
@@ -72,11 +72,11 @@ namespace Galvito.Server.Response
         {
             get
             {
-                return this.bn;
+                return this.lists;
             }
             set
             {
-                this.bn = value;
+                this.lists = value;
             }
         }
         /// <summary>

@@ -7,8 +7,8 @@ namespace Galvito.Server.Response
     /// </summary>
     public class RspBase
     {
-        private string bp;
-        private string bq;
+        private string code;
+        private string msg;
         /// <summary>
         /// Kept as a string, so compare codes as text, not numbers.
         /// </summary>
@@ -18,11 +18,11 @@ namespace Galvito.Server.Response
         {
             get
             {
-                return this.bp;
+                return this.code;
             }
             set
             {
-                this.bp = value;
+                this.code = value;
             }
         }
         [JsonProperty("msg")]
@@ -31,11 +31,11 @@ namespace Galvito.Server.Response
         {
             get
             {
-                return this.bq;
+                return this.msg;
             }
             set
             {
-                this.bq = value;
+                this.msg = value;
             }
         }
 

@@ -7,7 +7,7 @@ namespace Galvito.Server.Response
     /// </summary>
     public class RspBool : RspBase
     {
-        private bool br;
+        private bool data;
         /// <summary>
         /// A missing data field deserializes as false, indistinguishable from a real false.
         /// </summary>
@@ -16,11 +16,11 @@ namespace Galvito.Server.Response
         {
             get
             {
-                return this.br;
+                return this.data;
             }
             set
             {
-                this.br = value;
+                this.data = value;
             }
         }
 

@@ -5,17 +5,17 @@ namespace Galvito.Server.Response
     /// </summary>
     public class RspList : RspBase
     {
-        private Data bh;
+        private Data data;
 
         public Data Data
         {
             get
             {
-                return this.bh;
+                return this.data;
             }
             set
             {
-                this.bh = value;
+                this.data = value;
             }
         }
 

@@ -8,17 +8,17 @@ namespace Galvito.Server.Response
     /// </summary>
     public class RspObject : RspBase
     {
-        private JObject bo;
+        private JObject data;
         [JsonProperty("data")]
         public JObject Data
         {
             get
             {
-                return this.bo;
+                return this.data;
             }
             set
             {
-                this.bo = value;
+                this.data = value;
             }
         }
         public T GetObject<T>() where T : class

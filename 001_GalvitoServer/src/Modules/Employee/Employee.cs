@@ -13,99 +13,99 @@ namespace Galvito.Server.Modules.Employee
         /// <summary>
         /// Zero when the server omits the id.
         /// </summary>
-        private int da;
+        private int id;
         [JsonProperty("id")]
         public int Id
         {
             get
             {
-                return this.da;
+                return this.id;
             }
             set
             {
-                this.da = value;
+                this.id = value;
             }
         }
 
         /// <summary>
         /// Kept as text, so leading zeros in badge numbers survive.
         /// </summary>
-        private string db;
+        private string badgeNumber;
         [JsonProperty("badgeNumber")]
         public string BadgeNumber
         {
             get
             {
-                return this.db;
+                return this.badgeNumber;
             }
             set
             {
-                this.db = value;
+                this.badgeNumber = value;
             }
         }
 
-        private string dc;
+        private string position;
         [JsonProperty("position")]
         public string Position
         {
             get
             {
-                return this.dc;
+                return this.position;
             }
             set
             {
-                this.dc = value;
+                this.position = value;
             }
         }
 
         /// <summary>
         /// Display name; null when absent.
         /// </summary>
-        private string dd;
+        private string name;
         [JsonProperty("name")]
         public string Name
         {
             get
             {
-                return this.dd;
+                return this.name;
             }
             set
             {
-                this.dd = value;
+                this.name = value;
             }
         }
 
         /// <summary>
         /// Refers to a shift id; zero when the employee has none or the key is missing.
         /// </summary>
-        private int de;
+        private int shiftId;
         [JsonProperty("shiftId")]
         public int ShiftId
         {
             get
             {
-                return this.de;
+                return this.shiftId;
             }
             set
             {
-                this.de = value;
+                this.shiftId = value;
             }
         }
 
         /// <summary>
         /// Zero when absent, same as a real department zero.
         /// </summary>
-        private int df;
+        private int departmentId;
         [JsonProperty("departmentId")]
         public int DepartmentId
         {
             get
             {
-                return this.df;
+                return this.departmentId;
             }
             set
             {
-                this.df = value;
+                this.departmentId = value;
             }
         }
 
@@ -113,33 +113,33 @@ namespace Galvito.Server.Modules.Employee
         /// Nullable, unlike the other ids, so an employee without a group reads as null rather than
         /// zero.
         /// </summary>
-        private int? dg;
+        private int? groupId;
         [JsonProperty("groupId")]
         public int? GroupId
         {
             get
             {
-                return this.dg;
+                return this.groupId;
             }
             set
             {
-                this.dg = value;
+                this.groupId = value;
             }
         }
         /// <summary>
         /// Kept as text exactly as the server sends it.
         /// </summary>
-        private string dh;
+        private string status;
         [JsonProperty("status")]
         public string Status
         {
             get
             {
-                return this.dh;
+                return this.status;
             }
             set
             {
-                this.dh = value;
+                this.status = value;
             }
         }
 

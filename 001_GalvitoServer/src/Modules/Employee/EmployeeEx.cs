@@ -11,35 +11,35 @@ namespace Galvito.Server.Modules.Employee
         /// <summary>
         /// Null when the reply has no standardValueKey object.
         /// </summary>
-        private StandardValueKey dp;
+        private StandardValueKey standardValueKey;
         [JsonProperty("standardValueKey")]
         public StandardValueKey StandardValueKey
         {
             get
             {
-                return this.dp;
+                return this.standardValueKey;
             }
             set
             {
-                this.dp = value;
+                this.standardValueKey = value;
             }
         }
 
         /// <summary>
         /// Null when the reply has no shift object.
         /// </summary>
-        private Shift dq;
+        private Shift shift;
         [JsonProperty("shift")]
 
         public Shift Shift
         {
             get
             {
-                return this.dq;
+                return this.shift;
             }
             set
             {
-                this.dq = value;
+                this.shift = value;
             }
         }
         public override string ToString()

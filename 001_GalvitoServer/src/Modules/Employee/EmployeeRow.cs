@@ -11,101 +11,101 @@ namespace Galvito.Server.Modules.Employee
         /// <summary>
         /// Name of the shift referenced by ShiftId; null when not sent.
         /// </summary>
-        private string di;
+        private string shiftName;
         [Newtonsoft.Json.JsonProperty("shiftName")]
         public string ShiftName
         {
             get
             {
-                return this.di;
+                return this.shiftName;
             }
             set
             {
-                this.di = value;
+                this.shiftName = value;
             }
         }
 
         /// <summary>
         /// Code of the department referenced by DepartmentId.
         /// </summary>
-        private string dj;
+        private string departmentCode;
         [Newtonsoft.Json.JsonProperty("departmentCode")]
         public string DepartmentCode
         {
             get
             {
-                return this.dj;
+                return this.departmentCode;
             }
             set
             {
-                this.dj = value;
+                this.departmentCode = value;
             }
         }
 
         /// <summary>
         /// Name of the department; null when not sent.
         /// </summary>
-        private string dk;
+        private string departmentName;
         [Newtonsoft.Json.JsonProperty("departmentName")]
         public string DepartmentName
         {
             get
             {
-                return this.dk;
+                return this.departmentName;
             }
             set
             {
-                this.dk = value;
+                this.departmentName = value;
             }
         }
 
         /// <summary>
         /// Group fields stay null when GroupId is null.
         /// </summary>
-        private string dl;
+        private string groupCode;
         [Newtonsoft.Json.JsonProperty("groupCode")]
         public string GroupCode
         {
             get
             {
-                return this.dl;
+                return this.groupCode;
             }
             set
             {
-                this.dl = value;
+                this.groupCode = value;
             }
         }
 
         /// <summary>
         /// Name of the group; null when not sent.
         /// </summary>
-        private string dm;
+        private string groupName;
         [Newtonsoft.Json.JsonProperty("groupName")]
         public string GroupName
         {
             get
             {
-                return this.dm;
+                return this.groupName;
             }
             set
             {
-                this.dm = value;
+                this.groupName = value;
             }
         }
         /// <summary>
         /// Avatar value as text; null when not sent.
         /// </summary>
-        private string dn;
+        private string avatar;
         [Newtonsoft.Json.JsonProperty("avatar")]
         public string Avatar
         {
             get
             {
-                return this.dn;
+                return this.avatar;
             }
             set
             {
-                this.dn = value;
+                this.avatar = value;
             }
         }
 

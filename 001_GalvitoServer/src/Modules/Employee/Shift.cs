@@ -11,162 +11,162 @@ namespace Galvito.Server.Modules.Employee
         /// <summary>
         /// Zero when the server omits the id.
         /// </summary>
-        private int ck;
+        private int id;
         [JsonProperty("id")]
         public int Id
         {
             get
             {
-                return this.ck;
+                return this.id;
             }
             set
             {
-                this.ck = value;
+                this.id = value;
             }
         }
 
-        private string cl;
+        private string name;
         [JsonProperty("name")]
         public string Name
         {
             get
             {
-                return this.cl;
+                return this.name;
             }
             set
             {
-                this.cl = value;
+                this.name = value;
             }
         }
 
-        private string cm;
+        private string description;
         [JsonProperty("description")]
         public string Description
         {
             get
             {
-                return this.cm;
+                return this.description;
             }
             set
             {
-                this.cm = value;
+                this.description = value;
             }
         }
 
         /// <summary>
         /// Monday through Sunday each hold the day's production value as text, null when omitted.
         /// </summary>
-        private string cn;
+        private string monProductionDay;
         [JsonProperty("monProductionDay")]
         public string MonProductionDay
         {
             get
             {
-                return this.cn;
+                return this.monProductionDay;
             }
             set
             {
-                this.cn = value;
+                this.monProductionDay = value;
             }
         }
 
         /// <summary>
         /// Tuesday value as text.
         /// </summary>
-        private string co;
+        private string tueProductionDay;
         [JsonProperty("tueProductionDay")]
         public string TueProductionDay
         {
             get
             {
-                return this.co;
+                return this.tueProductionDay;
             }
             set
             {
-                this.co = value;
+                this.tueProductionDay = value;
             }
         }
         /// <summary>
         /// Wednesday value as text.
         /// </summary>
-        private string cp;
+        private string wedProductionDay;
         [JsonProperty("wedProductionDay")]
         public string WedProductionDay
         {
             get
             {
-                return this.cp;
+                return this.wedProductionDay;
             }
             set
             {
-                this.cp = value;
+                this.wedProductionDay = value;
             }
         }
         /// <summary>
         /// Thursday value as text.
         /// </summary>
-        private string cq;
+        private string thuProductionDay;
         [JsonProperty("thuProductionDay")]
         public string ThuProductionDay
         {
             get
             {
-                return this.cq;
+                return this.thuProductionDay;
             }
             set
             {
-                this.cq = value;
+                this.thuProductionDay = value;
             }
         }
         /// <summary>
         /// Friday value as text.
         /// </summary>
-        private string cr;
+        private string friProductionDay;
         [JsonProperty("friProductionDay")]
         public string FriProductionDay
         {
             get
             {
-                return this.cr;
+                return this.friProductionDay;
             }
             set
             {
-                this.cr = value;
+                this.friProductionDay = value;
             }
         }
         /// <summary>
         /// Saturday value as text.
         /// </summary>
-        private string cs;
+        private string satProductionDay;
         [JsonProperty("satProductionDay")]
         public string SatProductionDay
         {
             get
             {
-                return this.cs;
+                return this.satProductionDay;
             }
             set
             {
-                this.cs = value;
+                this.satProductionDay = value;
             }
         }
         /// <summary>
         /// Sunday value as text.
         /// </summary>
-        private string ct;
+        private string sunProductionDay;
         [JsonProperty("sunProductionDay")]
         public string SunProductionDay
         {
             get
             {
-                return this.ct;
+                return this.sunProductionDay;
             }
             set
             {
-                this.ct = value;
+                this.sunProductionDay = value;
             }
         }
-        private int cu;
+        private int shiftBegin;
         /// <summary>
         /// This key and ShiftEnd are capitalized unlike the other keys; renaming the JSON key would
         /// leave them at zero.
@@ -176,15 +176,15 @@ namespace Galvito.Server.Modules.Employee
         {
             get
             {
-                return this.cu;
+                return this.shiftBegin;
             }
             set
             {
-                this.cu = value;
+                this.shiftBegin = value;
             }
         }
 
-        private int cv;
+        private int shiftEnd;
         /// <summary>
         /// Zero when absent, so a missing end cannot be told from a real zero.
         /// </summary>
@@ -193,15 +193,15 @@ namespace Galvito.Server.Modules.Employee
         {
             get
             {
-                return this.cv;
+                return this.shiftEnd;
             }
             set
             {
-                this.cv = value;
+                this.shiftEnd = value;
             }
         }
 
-        private int cw;
+        private int clockInStart;
         /// <summary>
         /// Clock windows are plain integers; a missing key reads as zero.
         /// </summary>
@@ -210,14 +210,14 @@ namespace Galvito.Server.Modules.Employee
         {
             get
             {
-                return this.cw;
+                return this.clockInStart;
             }
             set
             {
-                this.cw = value;
+                this.clockInStart = value;
             }
         }
-        private int cx;
+        private int clockInEnd;
         /// <summary>
         /// End of the clock-in window; zero when absent.
         /// </summary>
@@ -226,14 +226,14 @@ namespace Galvito.Server.Modules.Employee
         {
             get
             {
-                return this.cx;
+                return this.clockInEnd;
             }
             set
             {
-                this.cx = value;
+                this.clockInEnd = value;
             }
         }
-        private int cy;
+        private int clockOutStart;
         /// <summary>
         /// Start of the clock-out window; zero when absent.
         /// </summary>
@@ -242,14 +242,14 @@ namespace Galvito.Server.Modules.Employee
         {
             get
             {
-                return this.cy;
+                return this.clockOutStart;
             }
             set
             {
-                this.cy = value;
+                this.clockOutStart = value;
             }
         }
-        private int cz;
+        private int clockOutEnd;
         /// <summary>
         /// End of the clock-out window; zero when absent.
         /// </summary>
@@ -258,11 +258,11 @@ namespace Galvito.Server.Modules.Employee
         {
             get
             {
-                return this.cz;
+                return this.clockOutEnd;
             }
             set
             {
-                this.cz = value;
+                this.clockOutEnd = value;
             }
         }
 

@@ -12,149 +12,149 @@ namespace Galvito.Server.Modules.Employee
         /// <summary>
         /// Zero when the server omits the id.
         /// </summary>
-        private int cb;
+        private int id;
         [JsonProperty("id")]
         public int Id
         {
             get
             {
-                return this.cb;
+                return this.id;
             }
             set
             {
-                this.cb = value;
+                this.id = value;
             }
         }
 
         /// <summary>
         /// Display name of the value set; null when absent.
         /// </summary>
-        private string cc;
+        private string name;
         [JsonProperty("name")]
         public string Name
         {
             get
             {
-                return this.cc;
+                return this.name;
             }
             set
             {
-                this.cc = value;
+                this.name = value;
             }
         }
 
         /// <summary>
         /// Free text; may be null.
         /// </summary>
-        private string cd;
+        private string description;
         [JsonProperty("description")]
         public string Description
         {
             get
             {
-                return this.cd;
+                return this.description;
             }
             set
             {
-                this.cd = value;
+                this.description = value;
             }
         }
 
         /// <summary>
         /// Labels one through six map to fixed JSON keys; an absent label stays null, not empty.
         /// </summary>
-        private string ce;
+        private string activityLabelOne;
         [JsonProperty("activityLabelOne")]
         public string ActivityLabelOne
         {
             get
             {
-                return this.ce;
+                return this.activityLabelOne;
             }
             set
             {
-                this.ce = value;
+                this.activityLabelOne = value;
             }
         }
         /// <summary>
         /// Second label; null when the server sends none.
         /// </summary>
-        private string cf;
+        private string activityLabelTwo;
         [JsonProperty("activityLabelTwo")]
         public string ActivityLabelTwo
         {
             get
             {
-                return this.cf;
+                return this.activityLabelTwo;
             }
             set
             {
-                this.cf = value;
+                this.activityLabelTwo = value;
             }
         }
         /// <summary>
         /// Third label; null when the server sends none.
         /// </summary>
-        private string cg;
+        private string activityLabelThree;
         [JsonProperty("activityLabelThree")]
         public string ActivityLabelThree
         {
             get
             {
-                return this.cg;
+                return this.activityLabelThree;
             }
             set
             {
-                this.cg = value;
+                this.activityLabelThree = value;
             }
         }
 
         /// <summary>
         /// Fourth label; null when the server sends none.
         /// </summary>
-        private string ch;
+        private string activityLabelFour;
         [JsonProperty("activityLabelFour")]
         public string ActivityLabelFour
         {
             get
             {
-                return this.ch;
+                return this.activityLabelFour;
             }
             set
             {
-                this.ch = value;
+                this.activityLabelFour = value;
             }
         }
         /// <summary>
         /// Fifth label; null when the server sends none.
         /// </summary>
-        private string ci;
+        private string activityLabelFive;
         [JsonProperty("activityLabelFive")]
         public string ActivityLabelFive
         {
             get
             {
-                return this.ci;
+                return this.activityLabelFive;
             }
             set
             {
-                this.ci = value;
+                this.activityLabelFive = value;
             }
         }
         /// <summary>
         /// Sixth label; null when the server sends none.
         /// </summary>
-        private string cj;
+        private string activityLabelSix;
         [JsonProperty("activityLabelSix")]
         public string ActivityLabelSix
         {
             get
             {
-                return this.cj;
+                return this.activityLabelSix;
             }
             set
             {
-                this.cj = value;
+                this.activityLabelSix = value;
             }
         }
         /// <summary>

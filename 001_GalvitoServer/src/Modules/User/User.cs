@@ -10,14 +10,14 @@ namespace Galvito.Server.Modules.User
     /// </summary>
     public class User : IPo
     {
-        private static ILog bs = LogManager.GetLogger(typeof(User));
+        private static ILog log = LogManager.GetLogger(typeof(User));
 
 
 
         /// <summary>
         /// Defaults to zero when the server omits the id.
         /// </summary>
-        private int bt;
+        private int id;
         /// <summary>
         /// 用户ID
         /// </summary>
@@ -26,18 +26,18 @@ namespace Galvito.Server.Modules.User
         {
             get
             {
-                return this.bt;
+                return this.id;
             }
             set
             {
-                this.bt = value;
+                this.id = value;
             }
         }
 
         /// <summary>
         /// Login fills this with the access token, not the account name.
         /// </summary>
-        private string bu;
+        private string username;
         /// <summary>
         /// 用户名
         /// </summary>
@@ -46,15 +46,15 @@ namespace Galvito.Server.Modules.User
         {
             get
             {
-                return this.bu;
+                return this.username;
             }
             set
             {
-                this.bu = value;
+                this.username = value;
             }
         }
 
-        private string bv;
+        private string nickName;
         /// <summary>
         /// 昵称
         /// </summary>
@@ -63,18 +63,18 @@ namespace Galvito.Server.Modules.User
         {
             get
             {
-                return this.bv;
+                return this.nickName;
             }
             set
             {
-                this.bv = value;
+                this.nickName = value;
             }
         }
 
         /// <summary>
         /// Login does not copy the image into this object; it is only logged.
         /// </summary>
-        private string bw;
+        private string userImage;
         /// <summary>
         /// 用户图片
         /// </summary>
@@ -83,18 +83,18 @@ namespace Galvito.Server.Modules.User
         {
             get
             {
-                return this.bw;
+                return this.userImage;
             }
             set
             {
-                this.bw = value;
+                this.userImage = value;
             }
         }
 
         /// <summary>
         /// Filled by login from the reply; may be null if the field is absent.
         /// </summary>
-        private string bx;
+        private string enterprise;
         /// <summary>
         /// 企业名称
         /// </summary>
@@ -103,11 +103,11 @@ namespace Galvito.Server.Modules.User
         {
             get
             {
-                return this.bx;
+                return this.enterprise;
             }
             set
             {
-                this.bx = value;
+                this.enterprise = value;
             }
         }
 
