@@ -13,19 +13,19 @@ namespace Galvito.Server
     public class ConfigBiz : AbstractBiz<Config>
     {
         static ILog log = LogManager.GetLogger(typeof(ConfigBiz));
-        private static ConfigBiz bg;
+        private static ConfigBiz instance;
         private ConfigBiz()
         {
         }
         public static ConfigBiz getInstance(string host)
         {
             // The first host passed wins; later calls with another host reuse the first server.
-            if (bg == null)
+            if (instance == null)
             {
-                bg = new ConfigBiz();
-                bg.ResetServer(host);
+                instance = new ConfigBiz();
+                instance.ResetServer(host);
             }
-            return bg;
+            return instance;
         }
         public List<Config> GetConfig(string name)
         {
@@ -50,7 +50,7 @@ namespace Galvito.Server
         /// <summary>
         /// Creating configuration entries is not supported here; always reports false.
         /// </summary>
-        public override bool create(Config user)
+        public override bool create(Config config)
         {
             return false;
         }

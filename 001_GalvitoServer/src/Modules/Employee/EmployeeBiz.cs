@@ -12,63 +12,63 @@ namespace Galvito.Server.Modules.Employee
     public class EmployeeBiz : AbstractBiz<Employee>
     {
         static ILog log = LogManager.GetLogger(typeof(EmployeeBiz));
-        private static EmployeeBiz ds;
+        private static EmployeeBiz instance;
         private EmployeeBiz()
         {
         }
         public static EmployeeBiz getInstance(string host)
         {
-            if (ds == null)
+            if (instance == null)
             {
-                ds = new EmployeeBiz();
-                ds.ResetServer(host);
+                instance = new EmployeeBiz();
+                instance.ResetServer(host);
             }
-            return ds; 
+            return instance; 
         }
         public EmployeeEx GetExByUserId(int userId)
         {
 
             // The user id is formatted into the path under the server entry.
             string text = server.Get(ServerEntry + string.Format(DefaultValues.HN, userId));
-            EmployeeEx @object = null;
+            EmployeeEx result = null;
             try
             {
                 // A failed request or parse is logged and gives null instead of throwing.
                 RspObject rspObject = JsonHelper.DeserializeJsonToObject<RspObject>(text);
                 log.Info(string.Format(DefaultValues.HO, rspObject));
-                @object = rspObject.GetObject<EmployeeEx>();
+                result = rspObject.GetObject<EmployeeEx>();
             }
             catch (Exception ex)
             {
                 log.Error(ex.Message);
             }
             // Logged even on failure, so a null result still leaves a trace.
-            log.Info(string.Format(DefaultValues.HP, @object));
-            return @object;
+            log.Info(string.Format(DefaultValues.HP, result));
+            return result;
         }
         public StandardValueKey GetStandardValueKeyByUserId(int userId)
         {
             // Same pattern as GetExByUserId, returning only the standard values.
             string text = server.Get(ServerEntry + string.Format(DefaultValues.HQ, userId));
-            StandardValueKey @object = null;
+            StandardValueKey result = null;
             try
             {
                 RspObject rspObject = JsonHelper.DeserializeJsonToObject<RspObject>(text);
                 log.Info(string.Format(DefaultValues.HR, rspObject));
-                @object = rspObject.GetObject<StandardValueKey>();
+                result = rspObject.GetObject<StandardValueKey>();
             }
             catch (Exception ex)
             {
                 log.Error(ex.Message);
             }
-            log.Info(string.Format(DefaultValues.HS, @object));
-            return @object;
+            log.Info(string.Format(DefaultValues.HS, result));
+            return result;
         }
 
         /// <summary>
         /// Creating employees is not supported; always reports false.
         /// </summary>
-        public override bool create(Employee user)
+        public override bool create(Employee employee)
         {
             return false;
         }

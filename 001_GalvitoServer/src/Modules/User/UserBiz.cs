@@ -16,7 +16,7 @@ namespace Galvito.Server.Modules.User
     public class UserBiz : AbstractBiz<User>
     {
         static ILog log = LogManager.GetLogger(typeof(UserBiz));
-        private static UserBiz ca;
+        private static UserBiz instance;
         /// <summary>
         /// Key and secret are sent with every login and may be replaced before calling Login.
         /// </summary>
@@ -27,12 +27,12 @@ namespace Galvito.Server.Modules.User
         }
         public static UserBiz getInstance(string host)
         {
-            if (ca == null)
+            if (instance == null)
             {
-                ca = new UserBiz();
-                ca.ResetServer(host);
+                instance = new UserBiz();
+                instance.ResetServer(host);
             }
-            return ca;
+            return instance;
         }
         public User Login(string username, string password)
         {
