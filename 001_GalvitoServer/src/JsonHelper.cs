@@ -30,8 +30,7 @@ namespace Galvito.Server
         public static T DeserializeAnonymousType<T>(string json, T anonymousTypeObject)
         {
             // The sample object only supplies the anonymous type shape; its values are ignored.
-            T result = JsonConvert.DeserializeAnonymousType<T>(json, anonymousTypeObject);
-            return result;
+            return JsonConvert.DeserializeAnonymousType<T>(json, anonymousTypeObject);
         }
     }
 }

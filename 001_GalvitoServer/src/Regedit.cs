@@ -63,25 +63,25 @@ namespace Galvito.Server
             try
             {
                 // Software
-                RegistryKey hkml = Registry.CurrentUser.OpenSubKey("Software", true);
+                RegistryKey software = Registry.CurrentUser.OpenSubKey("Software", true);
                 log.Info("[Config] Key . . . Software [OK]");
 
                 //Galvetra (Company Name)
-                if (!IsRegeditItemExist(hkml, companyName))
+                if (!IsRegeditItemExist(software, companyName))
                 {
                     // CreateSubKey also returns an existing key, so calling it again on later
                     // starts leaves stored values untouched.
-                    hkml.CreateSubKey(companyName).Close();
+                    software.CreateSubKey(companyName).Close();
                 }
-                RegistryKey team = hkml.OpenSubKey(companyName, true);
+                RegistryKey company = software.OpenSubKey(companyName, true);
                 log.Info("[Config] Key . . . " + companyName + " [OK]");
 
                 // WorkingHoursClient
-                if (!IsRegeditItemExist(team, Regedit.KeyAppName))
+                if (!IsRegeditItemExist(company, Regedit.KeyAppName))
                 {
-                    team.CreateSubKey(Regedit.KeyAppName).Close();
+                    company.CreateSubKey(Regedit.KeyAppName).Close();
                 }
-                RegistryKey app = team.OpenSubKey(Regedit.KeyAppName, true);
+                RegistryKey app = company.OpenSubKey(Regedit.KeyAppName, true);
                 log.Info("[Config] Key . . . " + Regedit.KeyAppName + " [OK]");
 
                 // Host
@@ -139,8 +139,8 @@ namespace Galvito.Server
                 // Reached only on success; if an exception is thrown earlier, these keys are not
                 // closed here.
                 app.Close();
-                team.Close();
-                hkml.Close();
+                company.Close();
+                software.Close();
             }
             catch (Exception ex)
             {

@@ -58,13 +58,13 @@ namespace Galvito.Server.Client
         private HttpWebRequest createWebRequest(string uriStr)
         {
             var rnd = new Random();
-            string urlStr1 = (uriStr.Contains("http://") || uriStr.Contains("https://") ? "" : HostPrefix) + uriStr + (uriStr.Contains("?")? "&" : "?") + "timestamp=" + rnd.NextDouble().ToString();
-            log.Info("urlStr1=" + urlStr1);
-            HttpWebRequest wr = WebRequest.Create(new Uri(urlStr1)) as HttpWebRequest;
+            string urlStr = (uriStr.Contains("http://") || uriStr.Contains("https://") ? "" : HostPrefix) + uriStr + (uriStr.Contains("?")? "&" : "?") + "timestamp=" + rnd.NextDouble().ToString();
+            log.Info("urlStr=" + urlStr);
+            HttpWebRequest wr = WebRequest.Create(new Uri(urlStr)) as HttpWebRequest;
             if (wr == null)
             {
                 // The cast fails for non-HTTP schemes. That failure surfaces here as NetException.
-                throw new NetException(String.Format("createWebRequest url invalid：{0}", urlStr1));
+                throw new NetException(String.Format("createWebRequest url invalid：{0}", urlStr));
             }
             return wr;
         }
@@ -371,7 +371,7 @@ namespace Galvito.Server.Client
             }
             catch (WebException ex)
             {
-                throw new NetException("Connection exception, please check whether the network can be connected！", ex); ;
+                throw new NetException("Connection exception, please check whether the network can be connected！", ex);
             }
             catch (Exception ex)
             {
@@ -400,7 +400,7 @@ namespace Galvito.Server.Client
 
                 // Trailing '&' characters are trimmed, so a caller-built "a=1&b=2&" is sent as
                 // "a=1&b=2".
-                byte[] data = System.Text.Encoding.UTF8.GetBytes(postData.ToString().TrimEnd(new char[] { '&' }));
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(postData.TrimEnd(new char[] { '&' }));
                 request.ContentLength = data.Length;
                 using (Stream stream = request.GetRequestStream())
                 {
