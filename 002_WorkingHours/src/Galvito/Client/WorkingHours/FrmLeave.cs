@@ -38,8 +38,8 @@ namespace Galvito.Client.WorkingHours
 			Location = new Point(primaryScreen.Bounds.Width-Width, primaryScreen.WorkingArea.Height - Height);
 			BringToFront();
 
-			txtName.Text = ((Employee)Global.employeeEx).Name;
-			txtDepartment.Text = (( EmployeeRow)Global.employeeEx).DepartmentName;
+			txtName.Text = Global.employeeEx.Name;
+			txtDepartment.Text = Global.employeeEx.DepartmentName;
 			DateTime now = DateTime.Now;
 			// Formatting with Helper.SortDateFormat and parsing back keeps only what that format
 			// holds, so the shift offsets below are added to that base and not to the current
@@ -54,11 +54,11 @@ namespace Galvito.Client.WorkingHours
 					));
 				// ShiftBegin and ShiftEnd are seconds past the base, for example 30,600 s gives
 				// 08:30.
-				DateTime shortBegin=now.AddMilliseconds(Global.employeeEx.Shift.ShiftBegin*1000);
-				DateTime shortEnd=now.AddMilliseconds(Global.employeeEx.Shift.ShiftEnd*1000);
-				log.Info("Short Begin:"+shortBegin.ToString(Helper.LongTimeFormat)+"\tShortEnd:"+shortEnd.ToString(Helper.LongTimeFormat));
-				this.dtpBeginTime.Value=shortBegin;
-				this.dtpEndTime.Value=shortEnd;
+				DateTime shiftBegin=now.AddMilliseconds(Global.employeeEx.Shift.ShiftBegin*1000);
+				DateTime shiftEnd=now.AddMilliseconds(Global.employeeEx.Shift.ShiftEnd*1000);
+				log.Info("Short Begin:"+shiftBegin.ToString(Helper.LongTimeFormat)+"\tShortEnd:"+shiftEnd.ToString(Helper.LongTimeFormat));
+				this.dtpBeginTime.Value=shiftBegin;
+				this.dtpEndTime.Value=shiftEnd;
 			}else
 			{
 				log.Info("当前员工没有进行排班，无法获取班次信息");
@@ -95,11 +95,11 @@ namespace Galvito.Client.WorkingHours
 
 		void calculationLeaveTime()
 		{
-			// ToFileTime counts 100 ns ticks, so dividing by 10,000,000 gives whole seconds, with
+			// ToFileTime counts 100 ns ticks, so dividing by TicksPerSecond gives whole seconds, with
 			// the fraction cut off by integer division, and /3600f gives hours. For example, a
 			// 9-hour span is 324,000,000,000 ticks, which is 32,400 s, which is 9.0 h. The result
 			// is only logged.
-			float hours = (getEndDateTime().ToFileTime()-getBeginDateTime().ToFileTime())/10000000L/3600f;
+			float hours = (getEndDateTime().ToFileTime()-getBeginDateTime().ToFileTime())/TimeSpan.TicksPerSecond/3600f;
 			log.Info("Time Long:"+string.Format("{0:F}",hours));
 			if(Global.employeeEx==null || Global.employeeEx.Shift==null)
 			{
@@ -142,8 +142,8 @@ namespace Galvito.Client.WorkingHours
 				return;
 			}
 			LaborLog laborLog= new LaborLog();
-			laborLog.EmployeeId = ((Employee)Global.employeeEx).Id;
-			laborLog.BadgeNumber = ((Employee)Global.employeeEx).BadgeNumber;
+			laborLog.EmployeeId = Global.employeeEx.Id;
+			laborLog.BadgeNumber = Global.employeeEx.BadgeNumber;
 			int begin_year=cmbBeginDate.Value.Year;
 			int begin_month=cmbBeginDate.Value.Month;
 			int begin_day=cmbBeginDate.Value.Day;
@@ -164,8 +164,8 @@ namespace Galvito.Client.WorkingHours
 			// Hours become milliseconds, for example 7.5 h gives 27,000,000. The control's maximum
 			// of 240 h gives 864,000,000, which fits in an int.
 			laborLog.ElapsedTime=(int)(numUpWorkHours.Value*1000*3600);
-			laborLog.ShiftId = ((Employee)Global.employeeEx).ShiftId;
-			laborLog.DepartmentId=((Employee)Global.employeeEx).DepartmentId;
+			laborLog.ShiftId = Global.employeeEx.ShiftId;
+			laborLog.DepartmentId=Global.employeeEx.DepartmentId;
 			laborLog.Memo=txtMemo.Text.Trim();
 			if(LaborLogBiz.getInstance(Global.Config.Host).createLeave(laborLog))
 			{

@@ -48,7 +48,7 @@ namespace Galvito.Client.WorkingHours
 				return;
 			}
 			Global.employeeEx = EmployeeBiz.getInstance(Global.Config.Host).GetExByUserId(user.Id);
-			lblEmployee.Text = Global.employeeEx == null ? string.Empty : ((Employee)Global.employeeEx).Name;
+			lblEmployee.Text = Global.employeeEx == null ? string.Empty : Global.employeeEx.Name;
 		}
 
 		void btnLeave_Click(object sender, EventArgs e)
